@@ -6,6 +6,14 @@ namespace test
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private ctlTimerLib.ctlClock ctlClock1;
+		private ctlTimerLib.ctlClock ctlClock2;
+		private ctlTimerLib.ctlClock ctlClock3;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components;
+
 		public Form1()
 		{
 			//
