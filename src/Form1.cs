@@ -82,8 +82,8 @@ namespace test
             // ctlClock3
             // 
             this.ctlClock3.Active = false;
-            this.ctlClock3.BackColor = System.Drawing.Color.FromArgb(((byte)(192)), ((byte)(0)), ((byte)(0)));
-            this.ctlClock3.ClockBackColor = System.Drawing.Color.FromArgb(((byte)(192)), ((byte)(0)), ((byte)(0)));
+            this.ctlClock3.BackColor = System.Drawing.Color.FromArgb(192, 0, 0);
+            this.ctlClock3.ClockBackColor = System.Drawing.Color.FromArgb(192, 0, 0);
             this.ctlClock3.ClockForeColor = System.Drawing.Color.Gold;
             this.ctlClock3.ForeColor = System.Drawing.Color.Gold;
             this.ctlClock3.Location = new System.Drawing.Point(136, 120);
